@@ -8,7 +8,7 @@ public class porkamine : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		Debug.Log("algus2 " + kirjeldus);
-		GameObject uus = (GameObject)Instantiate(alumine);
+		GameObject uus = Instantiate(alumine);
 		// Sets a world position, so the copy lands at x=2 regardless of this object's location.
 		uus.transform.position = Vector3.right * 2f;
 	}
